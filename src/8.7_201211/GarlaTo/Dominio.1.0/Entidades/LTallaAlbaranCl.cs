@@ -1,0 +1,31 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Runtime.Serialization;
+
+namespace VeltaVik.GarlaTo.Dominio.Entidades
+{
+    [DataContract]
+    public class LTallaAlbaranCl : EntidadBase
+    {
+        [DataMember]
+        public double Cantidad { get; set; }
+
+        [DataMember]
+        public double Upc { get; set; }
+
+        [DataMember]
+        public int IdLTallaje { get; set; }
+
+        [DataMember]
+        public int IdLAlbaranCl { get; set; }
+
+        [DataMember]
+        public int IdLocalLAlbaranCl { get; set; }
+
+        [DataMember]
+        public int IdLocalOrigen { get; set; }
+
+        [DataMember]
+        public int IdLocalPadre { get; set; }
+    }
+}

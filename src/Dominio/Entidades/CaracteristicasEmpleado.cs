@@ -1,0 +1,19 @@
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations.Schema;
+using VeltaVik.GarlaTo.Transversal.Core.Attribute;
+using VeltaVik.GarlaTo.Transversal.Core;
+
+namespace VeltaVik.GarlaTo.Dominio.Entidades
+{
+    [DataContract]
+    public class CaracteristicasEmpleado : EntidadBase
+    {
+
+        [DataMember]
+        public string Valor { get; set; }
+        [DataMember]
+        public int IdCaracteristicas { get; set; }
+        [DataMember]
+        public int IdEmpleado { get; set; }
+    }
+}

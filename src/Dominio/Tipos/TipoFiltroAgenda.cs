@@ -1,0 +1,14 @@
+namespace VeltaVik.GarlaTo.Dominio.Tipos
+{
+    /// <summary>
+    /// Tipo de filtro de la agenda
+    /// </summary>
+    public enum TipoFiltroAgenda
+    {
+        TfaDesdeHoy = 1,
+        TfaHoy,
+        TfaManhana,
+        TfaAtrasadas,
+        TfaSinAsignar
+    }
+}
