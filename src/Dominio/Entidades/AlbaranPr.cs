@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
-using VeltaVik.GarlaTo.Dominio.Util;
 
 namespace VeltaVik.GarlaTo.Dominio.Entidades
 {

@@ -1,7 +1,5 @@
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations.Schema;
-using VeltaVik.GarlaTo.Transversal.Core.Attribute;
-using VeltaVik.GarlaTo.Transversal.Core;
 
 namespace VeltaVik.GarlaTo.Dominio.Entidades
 {

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
-using VeltaVik.GarlaTo.Dominio.Logica;
 
 namespace VeltaVik.GarlaTo.Dominio.Entidades
 {

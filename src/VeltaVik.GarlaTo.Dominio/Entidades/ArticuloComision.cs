@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
-using VeltaVik.GarlaTo.Dominio.Logica;
 
 namespace VeltaVik.GarlaTo.Dominio.Entidades
 {

@@ -27,7 +27,7 @@ namespace VeltaVik.GarlaTo.Dominio.Contexto
             Property(c => c.IdEmpleado).HasColumnName("LGA_IDEMPLEADO");
             Property(c => c.IdGasto).HasColumnName("LGA_IDGASTO");
             Property(c => c.IdTasaIva).HasColumnName("LGA_IDTASAIVA");
-            Property(c => c.IdLocalLGastoPadre).HasColumnName("LGA_IDLGASTOPADRE");
+            Property(c => c.IdLGastoPadre).HasColumnName("LGA_IDLGASTOPADRE");
             Property(c => c.IdLocalLGastoPadre).HasColumnName("LGA_IDLOCALLGASTOPADRE");
             Property(c => c.IdLocalOrigen).HasColumnName("LGA_IDLOCALORIGEN");
             Property(c => c.IdLocal).HasColumnName("LGA_IDLOCAL");

@@ -56,13 +56,6 @@ namespace VeltaVik.GarlaTo.Dominio.Contexto
 
 		 //Subsecciones
                   
-                  this.Ignore(c=>c.TipoGasto);
-                  this.Ignore(c=>c.EntidadBanco);
-                  this.Ignore(c=>c.Propietario);
-                  this.Ignore(c=>c.Provincia);
-                  this.Ignore(c=>c.FirmasCuentaBanco);
-                  this.Ignore(c=>c.Creador);
-                  this.Ignore(c=>c.Modificador);
            
       
       }

@@ -35,8 +35,6 @@ namespace VeltaVik.GarlaTo.Dominio.Contexto
 
 		 //Subsecciones
                   
-                  this.Ignore(c=>c.Creador);
-                  this.Ignore(c=>c.Modificador);
            
       
       }

@@ -1,0 +1,7 @@
+using VeltaVik.GarlaTo.Dominio.Entidades;
+namespace VeltaVik.GarlaTo.Dominio.IRepositorios
+{
+    public interface IActividadRepositorio : IRepository<Actividad>
+    {
+    }
+}
