@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
 using System.Runtime.Serialization;
 using VeltaVik.GarlaTo.Dominio.Tipos;
-using VeltaVik.GarlaTo.Dominio.Util;
 
 namespace VeltaVik.GarlaTo.Dominio.Entidades
 {
@@ -284,7 +283,7 @@ namespace VeltaVik.GarlaTo.Dominio.Entidades
             if (lineaAcl != null)
             {
                 //Eliminamos el importe de los Impuestos
-                DelLImportes(lineaAcl.IvaTasa, lineaAcl.TotalBase());
+                if (lineaAcl.IvaTasa != null) DelLImportes(lineaAcl.IvaTasa, lineaAcl.TotalBase());
                 //eliminamos la linea
                 ListaLAlbaranCl.Remove(lineaAcl);
             }
