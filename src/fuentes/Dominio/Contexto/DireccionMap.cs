@@ -23,7 +23,7 @@ namespace VeltaVik.GarlaTo.Dominio.Contexto
             HasKey(c => new { c.Id, c.IdLocal });
 
             //establecer las propiedades de la tabla
-            this.Property(c => c.Id).HasColumnName("DIR_ID").HasDatabaseGeneratedOption(System.ComponentModel.DataAnnotations.Schema.DatabaseGeneratedOption.None);
+            this.Property(c => c.Id).HasColumnName("DIR_ID").HasDatabaseGeneratedOption(System.ComponentModel.DataAnnotations.Schema.DatabaseGeneratedOption.Identity);
             this.Property(c => c.NombreComercial).HasColumnName("DIR_NOMBRECOMERCIAL");
             this.Property(c => c.Referencia).HasColumnName("DIR_REFERENCIA");
             this.Property(c => c.ReferenciaEdi).HasColumnName("DIR_REFERENCIAEDI");
