@@ -1,0 +1,19 @@
+using System;
+using VeltaVik.GarlaTo.Dominio.Entidades;
+using VeltaVik.GarlaTo.Dominio.IRepositorios;
+
+namespace VeltaVik.GarlaTo.Dominio.Repositorios
+{
+    public class ClienteRepositorio : Repository<Cliente>, IClienteRepositorio
+    {
+        public ClienteRepositorio(IDbContext contexto)
+            : base(contexto)
+        {
+        }
+
+        public Cliente Obtener(int id, int idLocal)
+        {
+            throw new NotImplementedException();
+        }
+    }
+}

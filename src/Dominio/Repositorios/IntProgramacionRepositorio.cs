@@ -1,0 +1,19 @@
+using System;
+using VeltaVik.GarlaTo.Dominio.Entidades;
+using VeltaVik.GarlaTo.Dominio.IRepositorios;
+
+namespace VeltaVik.GarlaTo.Dominio.Repositorios
+{
+    public class IntProgramacionRepositorio : Repository<IntProgramacion>, IIntProgramacionRepositorio
+    {
+        public IntProgramacionRepositorio(IDbContext contexto)
+            : base(contexto)
+        {
+        }
+
+        public IntProgramacion GetDefectoMovilidad()
+        {
+            throw new NotImplementedException();
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using VeltaVik.GarlaTo.Dominio.Entidades;
+using VeltaVik.GarlaTo.Dominio.IRepositorios;
+
+namespace VeltaVik.GarlaTo.Dominio.Repositorios
+{
+    public class LoteRepositorio : Repository<Lote>, ILoteRepositorio
+    {
+        public LoteRepositorio(IDbContext contexto)
+            : base(contexto)
+        {
+        }
+
+        public Lote Obtener(int id, int idLocal)
+        {
+            throw new NotImplementedException();
+        }
+    }
+}
