@@ -12,6 +12,7 @@ namespace VeltaVik.GarlaTo.BaseDatos
             SetProviderFactory("System.Data.SQLite", SQLiteFactory.Instance);
             SetProviderFactory("System.Data.SQLite.EF6", SQLiteProviderFactory.Instance);
             SetProviderServices("System.Data.SQLite", new ServiciosSQLite());
+            AddInterceptor(new ProcedimientosAlmacenados());
         }
     }
 }

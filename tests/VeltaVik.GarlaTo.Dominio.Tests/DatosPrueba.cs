@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using System.Linq;
+using VeltaVik.GarlaTo.Dominio.Entidades;
+
+namespace VeltaVik.GarlaTo.Dominio.Tests
+{
+    // Datos de partida en la base de datos del sustituto: dos tipos de IVA en vigor y dos artículos.
+    internal static class DatosPrueba
+    {
+        public static (int x, int y) Sembrar(string fichero)
+        {
+            using (var uow = BaseDatosPrueba.Abrir(fichero))
+            {
+                var general = NuevoIva("General", 21);
+                var reducido = NuevoIva("Reducido", 10);
+                var x = new Articulo { Pvp = 12.10m, Upc = 6.00m, PrecioCompra = 6.50m, Iva = general };
+                var y = new Articulo { Pvp = 5.50m, Iva = reducido };
+                uow.ArticuloRepositorio.Insert(x);
+                uow.ArticuloRepositorio.Insert(y);
+                uow.Save();
+                return (x.Id, y.Id);
+            }
+        }
+
+        private static Iva NuevoIva(string nombre, decimal tasa)
+        {
+            return new Iva { Nombre = nombre, ListaIvaTasa = new List<IvaTasa> { new IvaTasa { TasaIva = tasa } } };
+        }
+
+        public static Articulo Articulo(UnitOfWork uow, int id)
+        {
+            return uow.ArticuloRepositorio.Get(a => a.Id == id, null, "Iva.ListaIvaTasa").Single();
+        }
+    }
+}
