@@ -7,7 +7,7 @@ namespace VeltaVik.GarlaTo.Dominio.Tests
     // Datos de partida en la base de datos del sustituto: dos tipos de IVA en vigor y dos artículos.
     internal static class DatosPrueba
     {
-        public static (int x, int y) Sembrar(string fichero)
+        public static (int x, int y, int vendedor) Sembrar(string fichero)
         {
             using (var uow = BaseDatosPrueba.Abrir(fichero))
             {
@@ -17,14 +17,25 @@ namespace VeltaVik.GarlaTo.Dominio.Tests
                 var y = new Articulo { Pvp = 5.50m, Iva = reducido };
                 uow.ArticuloRepositorio.Insert(x);
                 uow.ArticuloRepositorio.Insert(y);
+                var vendedor = new Empleado { Nombre = "Ana" };
+                uow.EmpleadoRepositorio.Insert(vendedor);
                 uow.Save();
-                return (x.Id, y.Id);
+                return (x.Id, y.Id, vendedor.Id);
             }
         }
 
         private static Iva NuevoIva(string nombre, decimal tasa)
         {
             return new Iva { Nombre = nombre, ListaIvaTasa = new List<IvaTasa> { new IvaTasa { TasaIva = tasa } } };
+        }
+
+        // Como lo guarda el programa: el albarán con sus líneas y, ya con su Id, sus filas de IVA.
+        public static void GuardarAlbaran(UnitOfWork uow, AlbaranCl albaran)
+        {
+            uow.AlbaranClRepositorio.Insert(albaran);
+            uow.Save();
+            albaran.ListaLImportes.ForEach(uow.LImportesRepositorio.Insert);
+            uow.Save();
         }
 
         public static Articulo Articulo(UnitOfWork uow, int id)

@@ -11,12 +11,11 @@ namespace VeltaVik.GarlaTo.Dominio.Tests
         public void AlbaranConLineasEIvaSeGuardaModificaYBorra()
         {
             var fichero = BaseDatosPrueba.Nueva();
-            var (idX, idY) = DatosPrueba.Sembrar(fichero);
+            var (idX, idY, idVendedor) = DatosPrueba.Sembrar(fichero);
             int id, idLocal;
             using (var uow = BaseDatosPrueba.Abrir(fichero))
             {
-                var vendedor = new Empleado { Id = 1 };
-                uow.Contexto.Set<Empleado>().Attach(vendedor);
+                var vendedor = uow.EmpleadoRepositorio.GetById(idVendedor);
                 var albaran = new AlbaranCl();
                 albaran.IniciarPropiedades();
                 albaran.AddArticulo(DatosPrueba.Articulo(uow, idX), vendedor, null, 2);

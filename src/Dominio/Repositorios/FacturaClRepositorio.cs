@@ -1,6 +1,7 @@
-using System;
+using System.Linq;
 using VeltaVik.GarlaTo.Dominio.Entidades;
 using VeltaVik.GarlaTo.Dominio.IRepositorios;
+using VeltaVik.GarlaTo.Dominio.Tipos;
 
 namespace VeltaVik.GarlaTo.Dominio.Repositorios
 {
@@ -13,12 +14,33 @@ namespace VeltaVik.GarlaTo.Dominio.Repositorios
 
         public FacturaCl NuevaFacturaDirecta()
         {
-            throw new NotImplementedException();
+            var facturaCl = new FacturaCl();
+            facturaCl.IniciarPropiedades();
+            facturaCl.SiEsDirecta = true;
+            AlbaranCl albaranCl = new AlbaranClRepositorio(Contexto).NuevoAlbaranCl();
+            albaranCl.Fecha = facturaCl.Fecha;
+            albaranCl.Serie = facturaCl.Serie;
+            albaranCl.IdCliente = facturaCl.IdCliente;
+            albaranCl.IdLocalCliente = facturaCl.IdLocalCliente;
+            albaranCl.IdVendedor = facturaCl.IdVendedor;
+            albaranCl.IdObra = facturaCl.IdObra;
+            albaranCl.IdLocalObra = facturaCl.IdLocalObra;
+            albaranCl.IdFacturaCl = facturaCl.Id;
+            albaranCl.IdLocalFacturaCl = facturaCl.IdLocal;
+            facturaCl.ListaAlbaranCl.Add(albaranCl);
+            return facturaCl;
         }
 
         public FacturaCl Obtener(int id, int idLocal)
         {
-            throw new NotImplementedException();
+            var facturaCl = Get(f => f.Id == id && f.IdLocal == idLocal, null, "ListaAlbaranCl").FirstOrDefault();
+            if (facturaCl == null) return null;
+            var lImportes = new LImportesRepositorio(Contexto);
+            var albaranes = new AlbaranClRepositorio(Contexto);
+            facturaCl.ListaLImportes = lImportes.Obtener(TipoDocumentoLImportes.ttFacturaCl, id, idLocal);
+            for (int i = 0; i < facturaCl.ListaAlbaranCl.Count; i++)
+                facturaCl.ListaAlbaranCl[i] = albaranes.Obtener(facturaCl.ListaAlbaranCl[i].Id, facturaCl.ListaAlbaranCl[i].IdLocal);
+            return facturaCl;
         }
     }
 }

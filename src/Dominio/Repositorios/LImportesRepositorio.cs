@@ -1,7 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using VeltaVik.GarlaTo.Dominio.Entidades;
 using VeltaVik.GarlaTo.Dominio.IRepositorios;
-using System.Collections.Generic;
 using VeltaVik.GarlaTo.Dominio.Tipos;
 
 namespace VeltaVik.GarlaTo.Dominio.Repositorios
@@ -15,7 +16,8 @@ namespace VeltaVik.GarlaTo.Dominio.Repositorios
 
         public List<LImportes> Obtener(TipoDocumentoLImportes tipoDoc, int idDoc, int idLocalDoc)
         {
-            throw new NotImplementedException();
+            int tipo = Convert.ToInt32(tipoDoc);
+            return Get(l => l.TipoDocumento == tipo && l.IdDocumento == idDoc && l.IdLocalDocumento == idLocalDoc, null, "IvaTasa").ToList();
         }
     }
 }

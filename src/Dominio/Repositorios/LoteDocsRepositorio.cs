@@ -1,6 +1,8 @@
 using System;
+using System.Linq;
 using VeltaVik.GarlaTo.Dominio.Entidades;
 using VeltaVik.GarlaTo.Dominio.IRepositorios;
+using VeltaVik.GarlaTo.Dominio.Tipos;
 
 namespace VeltaVik.GarlaTo.Dominio.Repositorios
 {
@@ -13,7 +15,8 @@ namespace VeltaVik.GarlaTo.Dominio.Repositorios
 
         public LoteDocs ObtenerPorLAlbaranCl(int idLinea, int idLocalLinea)
         {
-            throw new NotImplementedException();
+            string tipo = Convert.ToInt32(TipoDocLote.TdlLAlbaranCl).ToString();
+            return Get(l => l.TipoDocumento == tipo && l.IdLDocumento == idLinea && l.IdLocalLDocumento == idLocalLinea).FirstOrDefault();
         }
     }
 }

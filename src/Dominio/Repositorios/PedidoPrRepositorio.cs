@@ -1,7 +1,7 @@
-using System;
+using System.Collections.Generic;
+using System.Linq;
 using VeltaVik.GarlaTo.Dominio.Entidades;
 using VeltaVik.GarlaTo.Dominio.IRepositorios;
-using System.Collections.Generic;
 
 namespace VeltaVik.GarlaTo.Dominio.Repositorios
 {
@@ -14,7 +14,9 @@ namespace VeltaVik.GarlaTo.Dominio.Repositorios
 
         public List<PedidoPr> ObtenerPedidosPendientes()
         {
-            throw new NotImplementedException();
+            return Get(p => p.EstaAnulado != "S"
+                            && p.LineasPedidoPr.Any(l => l.EsLineaComentario != "S" && l.CantidadRecibida < l.CantidadPedida),
+                       q => q.OrderBy(p => p.Fecha), "LineasPedidoPr").ToList();
         }
     }
 }
