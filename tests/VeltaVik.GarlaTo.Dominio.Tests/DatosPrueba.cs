@@ -1,10 +1,12 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using VeltaVik.GarlaTo.Dominio.Entidades;
 
 namespace VeltaVik.GarlaTo.Dominio.Tests
 {
-    // Datos de partida en la base de datos del sustituto: dos tipos de IVA en vigor y dos artículos.
+    // Datos de partida en la base de datos del sustituto: dos tipos de IVA (el general con una tasa
+    // caducada y la que está en vigor) y dos artículos.
     internal static class DatosPrueba
     {
         public static (int x, int y, int vendedor) Sembrar(string fichero)
@@ -12,6 +14,8 @@ namespace VeltaVik.GarlaTo.Dominio.Tests
             using (var uow = BaseDatosPrueba.Abrir(fichero))
             {
                 var general = NuevoIva("General", 21);
+                general.ListaIvaTasa[0].PeriodoDesde = DateTime.Today.AddYears(-1);
+                general.ListaIvaTasa.Add(new IvaTasa { TasaIva = 18, PeriodoHasta = DateTime.Today.AddYears(-1).AddDays(-1) });
                 var reducido = NuevoIva("Reducido", 10);
                 var x = new Articulo { Pvp = 12.10m, Upc = 6.00m, PrecioCompra = 6.50m, Iva = general };
                 var y = new Articulo { Pvp = 5.50m, Iva = reducido };

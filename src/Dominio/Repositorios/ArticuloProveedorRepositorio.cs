@@ -1,4 +1,4 @@
-using System;
+using System.Linq;
 using VeltaVik.GarlaTo.Dominio.Entidades;
 using VeltaVik.GarlaTo.Dominio.IRepositorios;
 
@@ -13,7 +13,9 @@ namespace VeltaVik.GarlaTo.Dominio.Repositorios
 
         public decimal ObtenerUpc(int idArticulo, int idLote, int idLocalLote)
         {
-            throw new NotImplementedException();
+            return Get(p => p.IdArticulo == idArticulo && p.IdLote == idLote && p.IdLocalLote == idLocalLote,
+                       q => q.OrderByDescending(p => p.FechaUltCompra))
+                .Select(p => p.Upc).FirstOrDefault();
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using VeltaVik.GarlaTo.Dominio.Entidades;
 using VeltaVik.GarlaTo.Dominio.IRepositorios;
 
@@ -13,7 +14,10 @@ namespace VeltaVik.GarlaTo.Dominio.Repositorios
 
         public int ObtenerIdTasaIva(decimal tasaIva)
         {
-            throw new NotImplementedException();
+            DateTime hoy = DateTime.Today;
+            return Get(t => t.TasaIva == tasaIva && (t.PeriodoDesde == null || t.PeriodoDesde <= hoy)
+                            && (t.PeriodoHasta == null || t.PeriodoHasta >= hoy))
+                .Select(t => t.Id).FirstOrDefault();
         }
     }
 }
