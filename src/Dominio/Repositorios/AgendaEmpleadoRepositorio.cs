@@ -1,6 +1,8 @@
 using System;
+using System.Linq;
 using VeltaVik.GarlaTo.Dominio.Entidades;
 using VeltaVik.GarlaTo.Dominio.IRepositorios;
+using VeltaVik.GarlaTo.Dominio.Tipos;
 
 namespace VeltaVik.GarlaTo.Dominio.Repositorios
 {
@@ -13,12 +15,24 @@ namespace VeltaVik.GarlaTo.Dominio.Repositorios
 
         public AgendaEmpleado NuevaNota(int idEmpleado, int idLocalOrigen, DateTime Fecha, DateTime horaInicio, DateTime horaFin, string descripcion)
         {
-            throw new NotImplementedException();
+            var agenda = new Agenda
+            {
+                Descripcion = descripcion,
+                FechaInicio = Fecha,
+                FechaFin = Fecha,
+                HoraInicio = horaInicio,
+                HoraFin = horaFin,
+                TipoDocumento = Convert.ToInt32(TipoDocAgenda.tdaAgenda),
+                IdLocalOrigen = idLocalOrigen
+            };
+            var agendaEmpleado = new AgendaEmpleado { IdEmpleado = idEmpleado, Agenda = agenda, IdLocalAgenda = agenda.IdLocal };
+            Insert(agendaEmpleado);
+            return agendaEmpleado;
         }
 
         public AgendaEmpleado Obtener(int id, int idLocal)
         {
-            throw new NotImplementedException();
+            return Get(a => a.Id == id && a.IdLocal == idLocal, null, "Agenda").FirstOrDefault();
         }
     }
 }

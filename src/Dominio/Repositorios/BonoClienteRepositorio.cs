@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using VeltaVik.GarlaTo.Dominio.Entidades;
 using VeltaVik.GarlaTo.Dominio.IRepositorios;
 
@@ -13,7 +14,12 @@ namespace VeltaVik.GarlaTo.Dominio.Repositorios
 
         public BonoCliente GetByCliente(int idCliente, int IdLocalCliente)
         {
-            throw new NotImplementedException();
+            DateTime hoy = DateTime.Today;
+            DateTime sinCaducidad = new DateTime(1899, 12, 30);
+            return Get(b => b.IdCliente == idCliente && b.IdLocalCliente == IdLocalCliente && b.Activo == "S"
+                            && (b.FechaCaducidad >= hoy || b.FechaCaducidad == sinCaducidad),
+                       q => q.OrderByDescending(b => b.FechaAlta))
+                .FirstOrDefault();
         }
     }
 }

@@ -1,4 +1,4 @@
-using System;
+using System.Linq;
 using VeltaVik.GarlaTo.Dominio.Entidades;
 using VeltaVik.GarlaTo.Dominio.IRepositorios;
 
@@ -13,7 +13,7 @@ namespace VeltaVik.GarlaTo.Dominio.Repositorios
 
         public Cliente Obtener(int id, int idLocal)
         {
-            throw new NotImplementedException();
+            return Get(c => c.Id == id && c.IdLocal == idLocal, null, "Direcciones").FirstOrDefault();
         }
     }
 }

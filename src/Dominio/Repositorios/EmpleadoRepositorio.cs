@@ -1,4 +1,7 @@
 using System;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
 using VeltaVik.GarlaTo.Dominio.Entidades;
 using VeltaVik.GarlaTo.Dominio.IRepositorios;
 
@@ -13,27 +16,57 @@ namespace VeltaVik.GarlaTo.Dominio.Repositorios
 
         public Empleado Obtener(int id)
         {
-            throw new NotImplementedException();
+            Empleado empleado = GetById(id);
+            if (empleado == null) return null;
+            Contexto.Entry(empleado).Reference(e => e.Contraseña).Load();
+            Contexto.Entry(empleado).Reference(e => e.Local).Load();
+            Contexto.Entry(empleado).Reference(e => e.Grupo).Load();
+            Contexto.Entry(empleado).Reference(e => e.IntTipoIntervencion).Load();
+            return empleado;
         }
 
         public Empleado LoginFichaje(string eanTarjeta)
         {
-            throw new NotImplementedException();
+            return Get(e => e.EanTarjeta == eanTarjeta && e.EstaActivo == "S").FirstOrDefault();
         }
 
         public Empleado Login(string usuario, string clave)
         {
-            throw new NotImplementedException();
+            string contrasenha = Encriptar(clave);
+            return Get(e => e.Sh == usuario && e.EstaActivo == "S" && e.Contraseña.Contrasenha == contrasenha, null, "Contraseña")
+                .FirstOrDefault();
         }
 
         public string Encriptar(string clave)
         {
-            throw new NotImplementedException();
+            using (SHA256 sha = SHA256.Create())
+                return Convert.ToBase64String(sha.ComputeHash(Encoding.UTF8.GetBytes(clave)));
         }
 
-        public VeltaVik.GarlaTo.Dominio.Entidades.Enumeraciones.SfcTipoFichaje GetHoraFichaje(Empleado empleado, out string horaEntradaSalida)
+        public Enumeraciones.SfcTipoFichaje GetHoraFichaje(Empleado empleado, out string horaEntradaSalida)
         {
-            throw new NotImplementedException();
+            DateTime hoy = DateTime.Today;
+            DateTime manana = hoy.AddDays(1);
+            LHorario lHorario = Contexto.Set<LHorario>()
+                .Where(l => l.IdHorario == empleado.IdHorario && l.IdLocalHorario == empleado.IdLocalHorario
+                            && l.Desde <= hoy && l.Hasta >= hoy)
+                .ToList()
+                .FirstOrDefault(l => new[] { l.TieneDomingo, l.TieneLunes, l.TieneMartes, l.TieneMiercoles,
+                                             l.TieneJueves, l.TieneViernes, l.TieneSabado }[(int)hoy.DayOfWeek]);
+            Fichaje ultimo = Contexto.Set<Fichaje>()
+                .Where(f => f.IdEmpleado == empleado.Id && f.IdLocalEmpleado == empleado.IdLocal && f.Fecha >= hoy && f.Fecha < manana)
+                .OrderByDescending(f => f.HoraReal)
+                .FirstOrDefault();
+
+            DateTime[] horas = lHorario == null
+                ? new DateTime[6]
+                : new[] { lHorario.HoraEntradaMañana, lHorario.HoraSalidaMañana, lHorario.HoraEntradaTarde,
+                          lHorario.HoraSalidaTarde, lHorario.HoraEntradaNoche, lHorario.HoraSalidaNoche };
+            // El siguiente fichaje del horario tras el último de hoy, saltando los tramos sin hora.
+            int tipo = ultimo == null ? 0 : (ultimo.Tipo + 1) % horas.Length;
+            while (tipo < horas.Length - 1 && horas[tipo].TimeOfDay == TimeSpan.Zero) tipo++;
+            horaEntradaSalida = horas[tipo].ToString("HH:mm");
+            return (Enumeraciones.SfcTipoFichaje)tipo;
         }
     }
 }

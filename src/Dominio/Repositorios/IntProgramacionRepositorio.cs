@@ -1,4 +1,4 @@
-using System;
+using System.Linq;
 using VeltaVik.GarlaTo.Dominio.Entidades;
 using VeltaVik.GarlaTo.Dominio.IRepositorios;
 
@@ -13,7 +13,7 @@ namespace VeltaVik.GarlaTo.Dominio.Repositorios
 
         public IntProgramacion GetDefectoMovilidad()
         {
-            throw new NotImplementedException();
+            return Get(m => m.EsDefectoMovilidad == "S", q => q.OrderBy(m => m.Orden)).FirstOrDefault();
         }
     }
 }
