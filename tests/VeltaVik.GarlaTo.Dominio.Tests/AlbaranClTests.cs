@@ -67,5 +67,64 @@ namespace VeltaVik.GarlaTo.Dominio.Tests
             Assert.Null(iva.BuscarIvaTasa(DateTime.Today));
             Assert.Equal(93, iva.BuscarIvaTasa(DateTime.Today.AddYears(-2)).Id);
         }
+
+        [Fact]
+        public void FacturaDirectaLlevaLasLineasASuAlbaranYGuardaSuPropioIva()
+        {
+            var x = NuevoArticulo(10, 12.10m, 3, 21);
+            var factura = new FacturaCl();
+            factura.IniciarPropiedades();
+            Assert.Null(factura.AddArticulo(x, new Empleado { Id = 5 }, null, 2));
+
+            var albaran = NuevoAlbaran();
+            factura.ListaAlbaranCl.Add(albaran);
+            factura.AddArticulo(x, new Empleado { Id = 5 }, null, 2);
+            Assert.Equal((20m, 24.20m), (albaran.TotalBase, albaran.Importe));
+            factura.AddArticulo(x, new Empleado { Id = 5 }, null, 1);
+            Assert.Equal(3, albaran.ListaLAlbaranCl.Single().Cantidad);
+            Assert.Equal((30m, 36.30m, 3), (factura.TotalBase, factura.Importe, factura.TotalArticulos));
+            Assert.Equal(new[] { (4, 3, 30m) }, factura.ListaLImportes.Select(l => (l.TipoDocumento, l.IdIva, l.Base)));
+            Assert.Equal(new[] { 3 }, albaran.ListaLImportes.Select(l => l.TipoDocumento));
+
+            factura.CambiarVendedor(new Empleado { Id = 7 });
+            Assert.Equal((7, 7, 5), (factura.IdVendedor, albaran.IdVendedor, albaran.ListaLAlbaranCl.Single().IdVendedor));
+        }
+
+        [Fact]
+        public void ElIdDelDocumentoPasaASusFilasDeIva()
+        {
+            var albaran = NuevoAlbaran();
+            albaran.AddArticulo(NuevoArticulo(10, 12.10m, 3, 21), new Empleado { Id = 5 }, null, 1);
+            albaran.AddArticulo(NuevoArticulo(11, 5.50m, 2, 10), new Empleado { Id = 5 }, null, 1);
+            albaran.IdLocal = 2;
+            albaran.Id = 0;
+            Assert.All(albaran.ListaLImportes, l => Assert.Equal((0, 0), (l.IdDocumento, l.IdLocalDocumento)));
+            albaran.Id = 57;
+            Assert.All(albaran.ListaLImportes, l => Assert.Equal((57, 2), (l.IdDocumento, l.IdLocalDocumento)));
+        }
+
+        [Fact]
+        public void AltaYModificacionSellanSusFechas()
+        {
+            var antes = DateTime.Now;
+            var empleado = new Empleado { FechaAlta = new DateTime(2000, 1, 1), FechaModificacion = new DateTime(2000, 1, 1) };
+            empleado.Modificando();
+            Assert.Equal(new DateTime(2000, 1, 1), empleado.FechaAlta);
+            Assert.True(empleado.FechaModificacion >= antes);
+
+            var albaran = new AlbaranCl { FechaAlta = new DateTime(2000, 1, 1) };
+            albaran.Insertando();
+            Assert.True(albaran.FechaAlta >= antes && albaran.FechaModificacion >= antes);
+        }
+
+        [Fact]
+        public void CambiarObraDelAlbaranLlevaSusIds()
+        {
+            var albaran = NuevoAlbaran();
+            var obra = new Obra { Id = 4, IdLocal = 2 };
+            albaran.CambiarObra(obra);
+            Assert.Equal((4, 2), (albaran.IdObra, albaran.IdLocalObra));
+            Assert.Same(obra, albaran.Obra);
+        }
     }
 }
