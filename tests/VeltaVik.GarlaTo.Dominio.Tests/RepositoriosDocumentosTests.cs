@@ -93,6 +93,27 @@ namespace VeltaVik.GarlaTo.Dominio.Tests
             }
         }
 
+        [SkippableFact]
+        public void LoteDeUnaLineaDeAlbaran()
+        {
+            var fichero = BaseDatosPrueba.Nueva();
+            using (var uow = BaseDatosPrueba.Abrir(fichero))
+            {
+                uow.LoteRepositorio.Insert(new Lote { Id = 4, NumLote = "L-2026-04" });
+                uow.LoteRepositorio.Insert(new Lote { Id = 5, NumLote = "L-2026-05" });
+                uow.LoteDocsRepositorio.Insert(new LoteDocs { TipoDocumento = "0", IdLDocumento = 10, IdLocalLDocumento = 1, IdLote = 5, IdLocalLote = 1 });
+                uow.LoteDocsRepositorio.Insert(new LoteDocs { TipoDocumento = "1", IdLDocumento = 10, IdLocalLDocumento = 1, IdLote = 4, IdLocalLote = 1 });
+                uow.Save();
+            }
+            using (var uow = BaseDatosPrueba.Abrir(fichero))
+            {
+                var loteDocs = uow.LoteDocsRepositorio.ObtenerPorLAlbaranCl(10, 1);
+                Assert.Equal("L-2026-04", uow.LoteRepositorio.Obtener(loteDocs.IdLote, loteDocs.IdLocalLote).NumLote);
+                Assert.Null(uow.LoteDocsRepositorio.ObtenerPorLAlbaranCl(10, 2));
+                Assert.Null(uow.LoteRepositorio.Obtener(4, 2));
+            }
+        }
+
         private static PedidoPr Pedido(int id, string anulado, params (double pedida, double recibida)[] lineas)
         {
             return new PedidoPr
