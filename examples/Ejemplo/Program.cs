@@ -1,5 +1,5 @@
-// Ejemplo de uso de la biblioteca: un albarán numerado, con sus líneas y su IVA, guardado en el
-// sustituto de la base de datos y leído de nuevo.
+// Ejemplo de uso de la biblioteca: un texto codificado y decodificado con Encripta, y un albarán
+// numerado, con sus líneas y su IVA, guardado en el sustituto de la base de datos y leído de nuevo.
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
@@ -13,6 +13,9 @@ using VeltaVik.GarlaTo.Dominio.Entidades;
 using VeltaVik.GarlaTo.Dominio.Tipos;
 
 CultureInfo.DefaultThreadCurrentCulture = CultureInfo.CurrentCulture = new CultureInfo("es-ES");
+var codificado = Encripta.EncodeString("Contraseña", "clave");
+Console.WriteLine($"Codificado: {codificado}");
+Console.WriteLine($"Decodificado: {Encripta.DecodeString(codificado, "clave")}");
 try
 {
     using (var conexion = new SQLiteConnection("Data Source=:memory:")) conexion.Open();
