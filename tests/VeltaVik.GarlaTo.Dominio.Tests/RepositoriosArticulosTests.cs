@@ -80,10 +80,12 @@ namespace VeltaVik.GarlaTo.Dominio.Tests
             using (var uow = BaseDatosPrueba.Abrir(fichero))
             {
                 uow.LExistenciaRepositorio.ActualizarDisponible(idX, -2, 0, 0, 2);
+                // Otra talla del mismo artículo es otra fila.
+                uow.LExistenciaRepositorio.Insert(new LExistencia { IdArticulo = idX, IdTallaje = 1, IdLtallaje = 2, IdColor = 1, IdTemporada = 1, IdLocalOrigen = 2, Disponible = 4 });
                 uow.Save();
-                Assert.Equal(new[] { (1, 7m), (2, 3m) },
-                    uow.LExistenciaRepositorio.GetAll().ToList().OrderBy(e => e.IdLocalOrigen).Select(e => (e.IdLocalOrigen, e.Disponible)));
-                Assert.Equal(10m, uow.LExistenciaRepositorio.ObtenerDisponible(idX));
+                Assert.Equal(new[] { (1, 1, 7m), (2, 1, 3m), (2, 2, 4m) },
+                    uow.LExistenciaRepositorio.GetAll().ToList().OrderBy(e => e.IdLocalOrigen).ThenBy(e => e.IdLtallaje).Select(e => (e.IdLocalOrigen, e.IdLtallaje, e.Disponible)));
+                Assert.Equal(14m, uow.LExistenciaRepositorio.ObtenerDisponible(idX));
                 Assert.Equal(0m, uow.LExistenciaRepositorio.ObtenerDisponible(idY));
             }
         }

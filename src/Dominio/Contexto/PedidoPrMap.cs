@@ -51,7 +51,7 @@ namespace VeltaVik.GarlaTo.Dominio.Contexto
             this.HasRequired(c => c.Creador).WithMany().HasForeignKey(c => c.IdCreador).WillCascadeOnDelete(false);
             this.HasRequired(c => c.Obra)
                 .WithMany()
-                .HasForeignKey(c => new { c.IdObra, c.IdLocal })
+                .HasForeignKey(c => new { c.IdObra, c.IdLocalObra })
                 .WillCascadeOnDelete(false);
             this.HasRequired(c => c.Local)
                 .WithMany()

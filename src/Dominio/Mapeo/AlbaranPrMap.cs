@@ -47,7 +47,7 @@ namespace VeltaVik.GarlaTo.Dominio.Contexto
             this.Property( c => c.CodigoVisualizacion ).HasColumnName( "APR_CODIGOVISUALIZACION" );
 
             this.HasRequired( c => c.Proveedor ).WithMany().HasForeignKey( c => new { c.IdProveedor, c.IdLocal } );
-            this.HasRequired( c => c.Obra ).WithMany().HasForeignKey( c => new { c.IdObra, c.IdLocal } );
+            this.HasRequired( c => c.Obra ).WithMany().HasForeignKey( c => new { c.IdObra, c.IdLocalObra } );
             this.HasRequired( c => c.Modificador ).WithMany().HasForeignKey( c => c.IdModificador );
             this.HasRequired( c => c.Creador ).WithMany().HasForeignKey( c => c.IdCreador );
             this.HasMany( c => c.LineasAlbaranPr ).WithRequired( s => s.AlbaranPr ).HasForeignKey( c => new { c.IdAlbaranPr, c.IdLocal } );

@@ -20,7 +20,7 @@ namespace VeltaVik.GarlaTo.Dominio.Contexto
             this.Property( c => c.IdLocalCliente ).HasColumnName( "ACI_IDLOCALCLIENTE" );
             this.Property( c => c.IdLocal ).HasColumnName( "ACI_IDLOCAL" );
             this.Property( c => c.IdCreador ).HasColumnName( "ACI_IDCREADOR" );
-            this.Property( c => c.IdModificador ).HasColumnName( "CLI_IDMODIFICADOR" );
+            this.Property( c => c.IdModificador ).HasColumnName( "ACI_IDMODIFICADOR" );
         }
     }
 }

@@ -72,7 +72,7 @@ namespace VeltaVik.GarlaTo.Dominio.Contexto
             HasRequired(c => c.Cliente).WithMany().HasForeignKey(c => new { c.IdCliente, c.IdLocalCliente });
             HasRequired(c => c.Modificador).WithMany().HasForeignKey(c => c.IdModificador);
             HasRequired(c => c.Creador).WithMany().HasForeignKey(c => c.IdCreador);
-            HasRequired(c => c.Obra).WithMany().HasForeignKey(c => new { c.IdObra, c.IdLocal });
+            HasRequired(c => c.Obra).WithMany().HasForeignKey(c => new { c.IdObra, c.IdLocalObra });
         }
     }
 }

@@ -64,7 +64,7 @@ namespace VeltaVik.GarlaTo.Dominio.Contexto
                 .HasForeignKey(c => c.IdCreador);
             HasRequired(c => c.Obra)
                 .WithMany()
-                .HasForeignKey(c => new { c.IdObra, c.IdLocal });
+                .HasForeignKey(c => new { c.IdObra, c.IdLocalObra });
         }
 
     }

@@ -77,7 +77,7 @@ namespace VeltaVik.GarlaTo.Dominio.Contexto
             this.HasRequired(c => c.Empleado).WithMany().HasForeignKey(c => c.IdCreador);
             this.HasRequired(c => c.Obra).WithMany().HasForeignKey(c => new
             {
-                c.IdObra, c.IdLocal
+                c.IdObra, c.IdLocalObra
             });
             this.HasRequired(c => c.Modificador).WithMany().HasForeignKey(c => c.IdModificador);
             this.HasRequired(c => c.Creador).WithMany().HasForeignKey(c => c.IdCreador);

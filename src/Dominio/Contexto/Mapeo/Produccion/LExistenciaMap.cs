@@ -12,6 +12,7 @@ namespace VeltaVik.GarlaTo.Dominio.Contexto
             {
                 c.IdArticulo,
                 c.IdTallaje,
+                c.IdLtallaje,
                 c.IdColor, 
                 c.IdTemporada,
                 c.IdLote,

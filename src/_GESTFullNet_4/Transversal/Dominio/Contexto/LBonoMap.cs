@@ -10,7 +10,7 @@ namespace VeltaVik.GarlaTo.Dominio.Contexto
     public class LBonoMap : System.Data.Entity.ModelConfiguration.EntityTypeConfiguration<LBono>
     {
         public LBonoMap() {
-            this.ToTable("LBONOMAP");
+            this.ToTable("LBONO");
             this.HasKey(c => new { c.Id, c.IdLocal });
             this.Property(c => c.Id).HasColumnName("LBO_ID");
             this.Property(c => c.Cantidad).HasColumnName("LBO_CANTIDAD");

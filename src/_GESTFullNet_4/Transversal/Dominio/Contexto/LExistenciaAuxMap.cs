@@ -11,7 +11,7 @@ namespace VeltaVik.GarlaTo.Dominio.Contexto
     {
         public LExistenciaAuxMap() {
             this.ToTable("LEXISTENCIA_AUX");
-            this.HasKey(c => new { c.IdArticulo, c.IdTallaje, c.IdColor, c.IdTemporada, c.IdLote, c.IdLocalLote, c.IdEmbalaje, c.IdUbicacion, c.IdLocalUbicacion, c.IdLocalOrigen });
+            this.HasKey(c => new { c.IdArticulo, c.IdTallaje, c.IdLtallaje, c.IdColor, c.IdTemporada, c.IdLote, c.IdLocalLote, c.IdEmbalaje, c.IdUbicacion, c.IdLocalUbicacion, c.IdLocalOrigen });
             this.Property(c => c.Disponible).HasColumnName("LEX_DISPONIBLE");
             this.Property(c => c.Pedido).HasColumnName("LEX_PEDIDO");
             this.Property(c => c.Reservado).HasColumnName("LEX_RESERVADO");
@@ -26,7 +26,7 @@ namespace VeltaVik.GarlaTo.Dominio.Contexto
             this.Property(c => c.FechaAlta).HasColumnName("LEX_FECHAALTA");
             this.Property(c => c.FechaModificacion).HasColumnName("LEX_FECHAMODIFICACION");
             this.Property(c => c.IdArticulo).HasColumnName("LEX_IDARTICULO");
-            this.Property(c => c.IdTallaje).HasColumnName("LEX_IDTALLEJE");
+            this.Property(c => c.IdTallaje).HasColumnName("LEX_IDTALLAJE");
             this.Property(c => c.IdLtallaje).HasColumnName("LEX_IDLTALLAJE");
             this.Property(c => c.IdColor).HasColumnName("LEX_IDCOLOR");
             this.Property(c => c.IdTemporada).HasColumnName("LEX_IDTEMPORADA");
@@ -34,6 +34,7 @@ namespace VeltaVik.GarlaTo.Dominio.Contexto
             this.Property(c => c.IdLocalLote).HasColumnName("LEX_IDLOCALLOTE");
             this.Property(c => c.IdEmbalaje).HasColumnName("LEX_IDEMBALAJE");
             this.Property(c => c.IdUbicacion).HasColumnName("LEX_IDUBICACION");
+            this.Property(c => c.IdLocalUbicacion).HasColumnName("LEX_IDLOCALUBICACION");
             this.Property(c => c.IdLocalOrigen).HasColumnName("LEX_IDLOCALORIGEN");
             this.Property(c => c.IdCreador).HasColumnName("LEX_IDCREADOR");
             this.Property(c => c.IdModificador).HasColumnName("LEX_IDMODIFICADOR");

@@ -11,7 +11,7 @@ namespace VeltaVik.GarlaTo.Dominio.Contexto
             this.ToTable("TEMPORADA");
             this.HasKey(c => new { c.Id });
             this.Property(c => c.Id).HasColumnName("TEM_ID");
-            this.Property(c => c.Nombre).HasColumnName("NOMBRE_ID");
+            this.Property(c => c.Nombre).HasColumnName("TEM_NOMBRE");
             this.Property(c => c.DigitoEan).HasColumnName("TEM_DIGITOEAN");
             this.Property(c => c.EstaActiva).HasColumnName("TEM_ESTAACTIVA");
             this.Property(c => c.FechaInicio).HasColumnName("TEM_FECHAINICIO");

@@ -82,7 +82,7 @@ namespace VeltaVik.GarlaTo.Dominio.Contexto
             HasRequired(c => c.Cliente).WithMany().HasForeignKey(c => new { c.IdCliente, c.IdLocalCliente });
 
             //direccion
-            HasRequired(c => c.Direccion).WithMany().HasForeignKey(c => new { c.IdDireccion, c.IdLocalCliente });
+            HasRequired(c => c.Direccion).WithMany().HasForeignKey(c => new { c.IdDireccion, c.IdLocalDireccion });
             
             // tipo
             HasRequired(c => c.IntTipo).WithMany().HasForeignKey(c => c.IdTipo);
