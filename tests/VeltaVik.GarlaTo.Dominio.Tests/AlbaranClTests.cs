@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using VeltaVik.GarlaTo.Dominio.Entidades;
 using Xunit;
 
@@ -41,14 +44,14 @@ namespace VeltaVik.GarlaTo.Dominio.Tests
             Assert.Equal(1, lineaY.Linea);
             Assert.Equal((30m, 35.20m), (albaran.TotalBase, albaran.Importe));
 
-            // El mismo artículo se fusiona: la cantidad sube en uno, no en la pedida.
+            // El mismo artículo se fusiona: la cantidad sube en la pedida.
             Assert.Same(lineaX, albaran.AddArticulo(x, vendedor, null, 5));
-            Assert.Equal(3, lineaX.Cantidad);
-            Assert.Equal((40m, 47.30m), (albaran.TotalBase, albaran.Importe));
+            Assert.Equal(7, lineaX.Cantidad);
+            Assert.Equal((80m, 95.70m), (albaran.TotalBase, albaran.Importe));
 
             albaran.DelArticulo(y);
-            Assert.Equal(new[] { (3, 30m), (2, 0m) }, albaran.ListaLImportes.Select(l => (l.IdIva, l.Base)));
-            Assert.Equal((30m, 36.30m), (albaran.TotalBase, albaran.Importe));
+            Assert.Equal(new[] { (3, 70m), (2, 0m) }, albaran.ListaLImportes.Select(l => (l.IdIva, l.Base)));
+            Assert.Equal((70m, 84.70m), (albaran.TotalBase, albaran.Importe));
 
             var comentario = albaran.AddComentario("Entregar tarde", 0, vendedor);
             Assert.Equal((1, "S", 0m), (comentario.Linea, comentario.EsLineaComentario, comentario.Importe));
@@ -56,7 +59,7 @@ namespace VeltaVik.GarlaTo.Dominio.Tests
 
             albaran.DelLinea(comentario);
             Assert.Equal(new[] { lineaX }, albaran.ListaLAlbaranCl);
-            Assert.Equal((30m, 36.30m), (albaran.TotalBase, albaran.Importe));
+            Assert.Equal((70m, 84.70m), (albaran.TotalBase, albaran.Importe));
         }
 
         [Fact]
@@ -115,6 +118,33 @@ namespace VeltaVik.GarlaTo.Dominio.Tests
             var albaran = new AlbaranCl { FechaAlta = new DateTime(2000, 1, 1) };
             albaran.Insertando();
             Assert.True(albaran.FechaAlta >= antes && albaran.FechaModificacion >= antes);
+        }
+
+        [Fact]
+        public void ClienteYFacturaNuevosTomanLaFechaVaciaEnCualquierCultura()
+        {
+            var cultura = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+            try
+            {
+                var factura = new FacturaCl();
+                factura.IniciarPropiedades();
+                Assert.Equal((new DateTime(1899, 12, 30), new DateTime(1899, 12, 30)), (new Cliente().FechaBaja.Value, factura.FechaCierre));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = cultura;
+            }
+        }
+
+        [Fact]
+        public void LineaDeComentarioDelPresupuestoViajaPorSuContrato()
+        {
+            var serializador = new DataContractSerializer(typeof(LPresupuesto));
+            using var flujo = new MemoryStream();
+            serializador.WriteObject(flujo, new LPresupuesto { SiEsLineaComentario = true });
+            flujo.Position = 0;
+            Assert.True(((LPresupuesto)serializador.ReadObject(flujo)).SiEsLineaComentario);
         }
 
         [Fact]

@@ -233,7 +233,7 @@ namespace VeltaVik.GarlaTo.Dominio.Entidades
                 //Eliminamos los importes anteriores
                 DelLImportes(lineaAcl.IvaTasa, lineaAcl.TotalBase());
                 //actualizamos los datos de la linea
-                lineaAcl.CambiarCantidad(lineaAcl.Cantidad + Decimal.One);
+                lineaAcl.CambiarCantidad(lineaAcl.Cantidad + cantidad);
                 //agregamos los valores de nuevo
                 AddLImportes(TipoDocumentoLImportes.ttAlbaranCl, lineaAcl.IvaTasa, lineaAcl.TotalBase(), Fecha.Value, IdLocalPadre);
             }

@@ -136,6 +136,7 @@ namespace VeltaVik.GarlaTo.Dominio.Entidades
         [DataMember()]
         public decimal Importe { get; set; }
 
+        [DataMember()]
         public string EsLineaComentario { get; set; }
 
         [NotMapped]

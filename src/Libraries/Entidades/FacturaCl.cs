@@ -187,7 +187,7 @@ namespace VeltaVik.GarlaTo.Dominio.Entidades
         [NotMapped]
         public Int32 TotalArticulos
         {
-            get { _total = 0; if (ListaAlbaranCl != null)if (ListaAlbaranCl.Count > 0) _total = Convert.ToInt16(ListaAlbaranCl[0].ListaLAlbaranCl.Where(l => l.EsLineaComentario == "N").Sum(l => l.Cantidad)); return _total; }
+            get { _total = 0; if (ListaAlbaranCl != null)if (ListaAlbaranCl.Count > 0) _total = Convert.ToInt32(ListaAlbaranCl[0].ListaLAlbaranCl.Where(l => l.EsLineaComentario == "N").Sum(l => l.Cantidad)); return _total; }
             set { _total = value; }
         }
 
@@ -238,7 +238,7 @@ namespace VeltaVik.GarlaTo.Dominio.Entidades
             ObservacionesPrivadas = "";
             Servicio = "";
             Referencia = "";
-            FechaCierre = Convert.ToDateTime("30/12/1899");
+            FechaCierre = new DateTime(1899, 12, 30);
             IdVendedor = 1;
             IdRepartidor = 0;
             IdCliente = 1;

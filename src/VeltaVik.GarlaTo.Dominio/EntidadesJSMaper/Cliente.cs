@@ -67,12 +67,12 @@ namespace VeltaVik.GarlaTo.Dominio.Entidades
             this.Portes = 0;
             this.PosicionHermanos = 1;
             this.Transporte = "";
-            this.FechaExclusionDesde = Convert.ToDateTime("30/12/1899");
-            this.FechaExclusionHasta = Convert.ToDateTime("30/12/1899");
-            this.FechaExpedicion = Convert.ToDateTime("30/12/1899");
-            this.FechaBaja = Convert.ToDateTime("30/12/1899");
-            this.HoraEntrada = Convert.ToDateTime("30/12/1899");
-            this.HoraSalida = Convert.ToDateTime("30/12/1899");
+            this.FechaExclusionDesde = new DateTime(1899, 12, 30);
+            this.FechaExclusionHasta = new DateTime(1899, 12, 30);
+            this.FechaExpedicion = new DateTime(1899, 12, 30);
+            this.FechaBaja = new DateTime(1899, 12, 30);
+            this.HoraEntrada = new DateTime(1899, 12, 30);
+            this.HoraSalida = new DateTime(1899, 12, 30);
             this.IdAgente = 1;
             this.IdZona = 0;
             this.IdActividad = 0;
@@ -105,12 +105,12 @@ namespace VeltaVik.GarlaTo.Dominio.Entidades
             this.EsPosibleCliente = "N";
             this.Texto1 = "";
             this.Numero = 0;
-            this.Fecha1 = Convert.ToDateTime("30/12/1899");
+            this.Fecha1 = new DateTime(1899, 12, 30);
             this.IdTipoCliente = 0;
             this.IdLocalTipoCliente = 0;
             this.TipoCantidadMinima = 0;
             this.Texto2 = "";
-            this.Fecha2 = Convert.ToDateTime("30/12/1899");
+            this.Fecha2 = new DateTime(1899, 12, 30);
             this.TipoGeneral = 0;
             this.Interno = "N";
         }
