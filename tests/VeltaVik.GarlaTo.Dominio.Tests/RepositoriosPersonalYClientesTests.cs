@@ -26,7 +26,8 @@ namespace VeltaVik.GarlaTo.Dominio.Tests
             using (var uow = BaseDatosPrueba.Abrir(fichero))
             {
                 var empleados = uow.EmpleadoRepositorio;
-                Assert.NotEqual("secreta", empleados.Encriptar("secreta"));
+                // La clave se guarda con su propia sal: la misma clave no da dos veces la misma forma.
+                Assert.NotEqual(empleados.Encriptar("secreta"), empleados.Encriptar("secreta"));
                 Assert.Equal("Ana", empleados.Login("ana", "secreta").Nombre);
                 Assert.Null(empleados.Login("ana", "otra"));
                 Assert.Null(empleados.Login("luis", "secreta"));
@@ -153,7 +154,7 @@ namespace VeltaVik.GarlaTo.Dominio.Tests
                 uow.IntTipoRepositorio.Insert(new IntTipo { Id = 1, Nombre = "Avería" });
                 var tecnico = new Empleado { Nombre = "Ana" };
                 uow.EmpleadoRepositorio.Insert(tecnico);
-                var cliente = new Cliente { Nombre = "Obras Garla", Direcciones = new List<Direccion> { new Direccion { IdLocalPropietario = 1, Dir = "Mayor 1" } } };
+                var cliente = new Cliente { Nombre = "Obras Garla", Direcciones = new List<Direccion> { new Direccion { IdLocal = 2, IdLocalPropietario = 1, Dir = "Mayor 1" } } };
                 uow.ClienteRepositorio.Insert(cliente);
                 uow.Save();
                 (idTecnico, idCliente, idDireccion) = (tecnico.Id, cliente.Id, cliente.Direcciones[0].Id);
@@ -162,7 +163,7 @@ namespace VeltaVik.GarlaTo.Dominio.Tests
             var inicio = DateTime.Today.AddHours(8);
             using (var uow = BaseDatosPrueba.Abrir(fichero))
             {
-                var intervencion = uow.IntervencionRepositorio.NuevaIntervencion(idTecnico, idCliente, 1, idDireccion, 1, inicio, 1);
+                var intervencion = uow.IntervencionRepositorio.NuevaIntervencion(idTecnico, idCliente, 1, idDireccion, 2, inicio, 1);
                 intervencion.TipoDocumento = (int)TipoDocumentoInt.tdiReparacion;
                 intervencion.IdDocumento = 120;
                 intervencion.IdLocalDocumento = 1;

@@ -32,15 +32,24 @@ namespace VeltaVik.GarlaTo.Dominio.Repositorios
 
         public Empleado Login(string usuario, string clave)
         {
-            string contrasenha = Encriptar(clave);
-            return Get(e => e.Sh == usuario && e.EstaActivo == "S" && e.Contraseña.Contrasenha == contrasenha, null, "Contraseña")
-                .FirstOrDefault();
+            return Get(e => e.Sh == usuario && e.EstaActivo == "S", null, "Contraseña").ToList()
+                .FirstOrDefault(e => e.Contraseña.Contrasenha != null && e.Contraseña.Contrasenha.Length > 24
+                                     && Encriptar(clave, e.Contraseña.Contrasenha.Substring(0, 24)) == e.Contraseña.Contrasenha);
         }
 
+        // La forma guardada es la sal (Base64 de 16 bytes al azar, 24 caracteres) seguida de su PBKDF2.
         public string Encriptar(string clave)
         {
-            using (SHA256 sha = SHA256.Create())
-                return Convert.ToBase64String(sha.ComputeHash(Encoding.UTF8.GetBytes(clave)));
+            byte[] sal = new byte[16];
+            using (RandomNumberGenerator azar = RandomNumberGenerator.Create())
+                azar.GetBytes(sal);
+            return Encriptar(clave, Convert.ToBase64String(sal));
+        }
+
+        private static string Encriptar(string clave, string sal)
+        {
+            using (Rfc2898DeriveBytes pbkdf2 = new Rfc2898DeriveBytes(clave, Encoding.UTF8.GetBytes(sal), 100000, HashAlgorithmName.SHA256))
+                return sal + Convert.ToBase64String(pbkdf2.GetBytes(32));
         }
 
         public Enumeraciones.SfcTipoFichaje GetHoraFichaje(Empleado empleado, out string horaEntradaSalida)
