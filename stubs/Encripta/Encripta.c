@@ -41,25 +41,25 @@ static uint16_t *Bstr(const unsigned char *texto, size_t bytes)
     return bstr;
 }
 
-uint16_t *EncodeString(const char *a, const char *b)
+uint16_t *EncodeString(const char *texto, const char *clave)
 {
-    size_t largo = strlen(a);
+    size_t largo = strlen(texto);
     char *hex = malloc(2 * largo + 1);
-    for (size_t i = 0; i < largo; i++) sprintf(hex + 2 * i, "%02X", (unsigned char)a[i] ^ ByteClave(b, i));
+    for (size_t i = 0; i < largo; i++) sprintf(hex + 2 * i, "%02X", (unsigned char)texto[i] ^ ByteClave(clave, i));
     uint16_t *bstr = Bstr((unsigned char *)hex, 2 * largo);
     free(hex);
     return bstr;
 }
 
-uint16_t *DecodeString(const char *a, const char *b)
+uint16_t *DecodeString(const char *codificado, const char *clave)
 {
-    size_t largo = strlen(a) / 2;
+    size_t largo = strlen(codificado) / 2;
     unsigned char *texto = malloc(largo + 1);
     for (size_t i = 0; i < largo; i++)
     {
         unsigned int byte = 0;
-        sscanf(a + 2 * i, "%2X", &byte);
-        texto[i] = byte ^ ByteClave(b, i);
+        sscanf(codificado + 2 * i, "%2X", &byte);
+        texto[i] = byte ^ ByteClave(clave, i);
     }
     uint16_t *bstr = Bstr(texto, largo);
     free(texto);

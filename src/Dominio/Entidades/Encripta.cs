@@ -7,9 +7,9 @@ namespace VeltaVik.GarlaTo.Dominio.Entidades
         private const string _dllLocation = "Encripta.dll";
         [DllImport(_dllLocation, CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi)]
         [return: MarshalAs(UnmanagedType.BStr)]
-        public static extern string EncodeString(string a, string b);
+        public static extern string EncodeString(string texto, string clave);
         [DllImport(_dllLocation, CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi)]
         [return: MarshalAs(UnmanagedType.BStr)]
-        public static extern string DecodeString(string a, string b);
+        public static extern string DecodeString(string codificado, string clave);
     }
 }
