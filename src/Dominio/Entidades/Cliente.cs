@@ -508,8 +508,6 @@ namespace VeltaVik.GarlaTo.Dominio.Entidades
 
         public Int_TiempoA IntTiempoA { get; set; }
 
-        private Direccion _direccionDefecto = null;
-
         #endregion Public Properties
     }
 }

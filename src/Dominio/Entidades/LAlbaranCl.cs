@@ -7,8 +7,6 @@ namespace VeltaVik.GarlaTo.Dominio.Entidades
     [DataContract]
     public class LAlbaranCl : EntidadBase
     {
-        private readonly decimal _cantidadImprimir;
-
         [DataMember]
         public int Linea { get; set; }
         [DataMember]

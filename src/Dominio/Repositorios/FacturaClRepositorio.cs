@@ -35,9 +35,8 @@ namespace VeltaVik.GarlaTo.Dominio.Repositorios
         {
             var facturaCl = Get(f => f.Id == id && f.IdLocal == idLocal, null, "ListaAlbaranCl").FirstOrDefault();
             if (facturaCl == null) return null;
-            var lImportes = new LImportesRepositorio(Contexto);
             var albaranes = new AlbaranClRepositorio(Contexto);
-            facturaCl.ListaLImportes = lImportes.Obtener(TipoDocumentoLImportes.ttFacturaCl, id, idLocal);
+            facturaCl.ListaLImportes = new LImportesRepositorio(Contexto).Obtener(TipoDocumentoLImportes.ttFacturaCl, id, idLocal);
             for (int i = 0; i < facturaCl.ListaAlbaranCl.Count; i++)
                 facturaCl.ListaAlbaranCl[i] = albaranes.Obtener(facturaCl.ListaAlbaranCl[i].Id, facturaCl.ListaAlbaranCl[i].IdLocal);
             return facturaCl;
